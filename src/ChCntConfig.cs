@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using LANNOTRA;
-using Protocol;
-using Utility;
 
 namespace LANNOTRA
 {
