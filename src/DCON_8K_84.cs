@@ -10,13 +10,14 @@ namespace LANNOTRA
         {
             try
             {
-                frmRemote8K84 f = new frmRemote8K84(io, ifOffline);
-                // Only an OK result sets the title; the form is disposed either way.
-                if (f.ShowDialog() == DialogResult.OK)
+                using (frmRemote8K84 f = new frmRemote8K84(io, ifOffline))
                 {
-                    f.Text = io.module.ID + "====[" + io.module.Firmware + "]";
+                    // Only an OK result sets the title; the form is disposed either way.
+                    if (f.ShowDialog() == DialogResult.OK)
+                    {
+                        f.Text = io.module.ID + "====[" + io.module.Firmware + "]";
+                    }
                 }
-                f.Dispose();
             }
             catch (Exception ex)
             {

@@ -1,4 +1,4 @@
-// Stand-in for the plug-in's host, with its start.
+// Stand-in for the host and its start.
 namespace LANNOTRA
 {
     public interface IPlugin
@@ -16,7 +16,7 @@ namespace LANNOTRA
         public Module module = new Module();
     }
 
-    public static class EventCenter
+    static class EventCenter
     {
         public static void Raise(string title, string message)
         {
