@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using LANNOTRA;
 
 static class Test
 {
@@ -16,7 +15,7 @@ static class Test
                 if (ok) f.AcceptButton.PerformClick();
                 else f.Close();
             };
-            Host.Main(new[] { "8084", "B1", "offline" });
+            LANNOTRA.Host.Main(new[] { "8084", "B1", "offline" });
             failed += f.Text == (ok ? "8084====[B1]" : "8084 (Offline)") ? 0 : 1;
         }
         System.Console.WriteLine((2 - failed) + " passed, " + failed + " failed");
